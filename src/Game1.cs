@@ -278,5 +278,10 @@ namespace meds
         /// Renaming one means updating every file that uses it.
         /// </summary>
         Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBack;
+
+        public Game1()
+        {
+            graphics = new GraphicsDeviceManager(this);
+        }
     }
 }

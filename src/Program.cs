@@ -1,0 +1,13 @@
+namespace meds
+{
+    static class Program
+    {
+        static void Main()
+        {
+            using (Game1 game = new Game1())
+            {
+                game.Run();
+            }
+        }
+    }
+}
